@@ -187,6 +187,7 @@ namespace Miridor.Intradoc.Com
 		{
 			IntraAddin = new Miridor.Addins.Intradoc.FrmSaveDoc(us_code, "PDF");
 			IntraAddin.ShowDialog();
+			IntraAddin.Dispose();
 			if ((this.FullPath != "") && (FullPath != string.Empty))
 			{
 				// Path and name are joined with no separator, so FullPath must already end with
