@@ -90,18 +90,18 @@ namespace Miridor.Intradoc.Com
 				// A new delegate is built on each set, but delegates to the same method on the
 				// same object compare equal, so the -= below still detaches the handler that was
 				// added earlier.
-				FormClosingEventHandler value2 = new FormClosingEventHandler(IntraAddin_FormClosing);
+				FormClosingEventHandler handler = new FormClosingEventHandler(IntraAddin_FormClosing);
 				if (_IntraAddin != null)
 				{
 					// The old form is detached first so that closing it can no longer overwrite
 					// FullPath and FileName on this object.
-					_IntraAddin.FormClosing -= value2;
+					_IntraAddin.FormClosing -= handler;
 				}
 
 				_IntraAddin = value;
 				if (_IntraAddin != null)
 				{
-					_IntraAddin.FormClosing += value2;
+					_IntraAddin.FormClosing += handler;
 				}
 			}
 		}
