@@ -7,14 +7,14 @@ namespace Miridor.Intradoc.Com
 {
 	[ClassInterface(ClassInterfaceType.None)]
 	[ProgId("Miridor.IntradocCom")]
-	[Guid("2203C172-CA00-4EC7-B965-2257728321B6")]
-	[Microsoft.VisualBasic.ComClass("2203C172-CA00-4EC7-B965-2257728321B6", "A511E5C9-2FBC-4680-AD58-4B78E41FB2C4", "85FD8745-9FC3-4D81-A550-DBC433AAE6CF")]
+	[Guid(IntradocCom.ClassId)]
+	[Microsoft.VisualBasic.ComClass(IntradocCom.ClassId, IntradocCom.InterfaceId, IntradocCom.EventsId)]
 	public class IntradocCom : IntradocCom._IntradocCom
 	{
 		#region GuID
 		/// <summary>
-		/// These strings must stay identical to the GUIDs in the ComClass and Guid attributes, or
-		/// COM registration will not match.
+		/// The ComClass and Guid attributes take these GUIDs; COM clients find the class by them,
+		/// so they must not change.
 		/// </summary>
 		public const string ClassId = "2203C172-CA00-4EC7-B965-2257728321B6";
 		public const string InterfaceId = "A511E5C9-2FBC-4680-AD58-4B78E41FB2C4";
@@ -29,7 +29,7 @@ namespace Miridor.Intradoc.Com
 		/// <summary>
 		/// The DispIds are what late-bound callers use, so they must not be renumbered.
 		/// </summary>
-		[Guid("A511E5C9-2FBC-4680-AD58-4B78E41FB2C4")]
+		[Guid(InterfaceId)]
 		[ComVisible(true)]
 		public interface _IntradocCom
 		{
